@@ -1,0 +1,5 @@
+namespace 입사전교육과정_23_4_1;
+
+public class 시퀀스 : System.Activities.Activity
+{
+}
